@@ -1,0 +1,160 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+using Com.Moat.Analytics.Mobile.Vng;
+using Android.Views;
+using Java.Lang;
+
+namespace Com.Moat.Analytics.Mobile.Vng {
+	/// <summary>
+	/// Binds the Java NativeDisplayTracker type. The third Register argument names the invoker
+	/// class that wraps a Java instance when no managed peer exists. The Java name and signatures
+	/// must match the SDK exactly, or JNI lookup fails at run time.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/moat/analytics/mobile/vng/NativeDisplayTracker", "", "Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker")]
+	public interface INativeDisplayTracker : IJavaObject, IDisposable, IJavaPeerable {
+		/// <summary>
+		/// The Java method name and the "()V" signature are used for JNI lookup. Renaming the C#
+		/// member is harmless, but changing these strings breaks the binding.
+		/// </summary>
+		[global::Android.Runtime.Register ("removeListener", "()V", "GetRemoveListenerHandler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void RemoveListener ();
+
+		/// <summary>
+		/// The enum argument is marshalled as a Java object reference of the nested
+		/// MoatUserInteractionType type.
+		/// </summary>
+		[global::Android.Runtime.Register ("reportUserInteractionEvent", "(Lcom/moat/analytics/mobile/vng/NativeDisplayTracker$MoatUserInteractionType;)V", "GetReportUserInteractionEvent_Lcom_moat_analytics_mobile_vng_NativeDisplayTracker_MoatUserInteractionType_Handler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void ReportUserInteractionEvent (global::Com.Moat.Analytics.Mobile.Vng.NativeDisplayTrackerMoatUserInteractionType p0);
+
+		/// <summary>
+		/// Kept for callers of the Java setActivity method, which is marked deprecated.
+		/// </summary>
+		[Obsolete ("deprecated")]
+		[global::Android.Runtime.Register ("setActivity", "(Landroid/app/Activity;)V", "GetSetActivity_Landroid_app_Activity_Handler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void SetActivity (global::Android.App.Activity p0);
+
+		[global::Android.Runtime.Register ("setListener", "(Lcom/moat/analytics/mobile/vng/TrackerListener;)V", "GetSetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_Handler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void SetListener (global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0);
+
+		[global::Android.Runtime.Register ("startTracking", "()V", "GetStartTrackingHandler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void StartTracking ();
+
+		[global::Android.Runtime.Register ("stopTracking", "()V", "GetStopTrackingHandler:Com.Moat.Analytics.Mobile.Vng.INativeDisplayTrackerInvoker, Zenteza")]
+		void StopTracking ();
+
+	}
+
+	/// <summary>
+	/// DoNotGenerateAcw means no Java callable wrapper is emitted. This class only wraps instances
+	/// that already exist on the Java side.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/moat/analytics/mobile/vng/NativeDisplayTracker", DoNotGenerateAcw=true)]
+	internal class INativeDisplayTrackerInvoker : global::Java.Lang.Object, INativeDisplayTracker {
+		/// <summary>
+		/// Looked up once per process. The instance-of check and the threshold class both depend on
+		/// this reference.
+		/// </summary>
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/moat/analytics/mobile/vng/NativeDisplayTracker");
+
+		/// <summary>
+		/// A per-instance global reference keeps the class alive while the static method IDs below
+		/// are in use.
+		/// </summary>
+		IntPtr class_ref;
+
+		public static new INativeDisplayTracker GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<INativeDisplayTracker> (handle, transfer);
+		}
+
+		/// <summary>
+		/// Runs before the base constructor takes ownership of the handle. A wrong type fails here
+		/// with InvalidCastException instead of at a later JNI call.
+		/// </summary>
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.moat.analytics.mobile.vng.NativeDisplayTracker"));
+			return handle;
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return java_class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (INativeDisplayTrackerInvoker); }
+		}
+
+		/// <summary>
+		/// Validate runs inside the base call, so a mismatched handle is never adopted by this
+		/// wrapper.
+		/// </summary>
+		public INativeDisplayTrackerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
+		}
+		static IntPtr id_removeListener;
+		public void RemoveListener ()
+		{
+			// The method ID is resolved on first use and cached in a static. Concurrent first
+			// calls resolve the same ID, so the cache only ever holds one value.
+			if (id_removeListener == IntPtr.Zero)
+				id_removeListener = JNIEnv.GetMethodID (class_ref, "removeListener", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_removeListener);
+		}
+
+		static IntPtr id_reportUserInteractionEvent_Lcom_moat_analytics_mobile_vng_NativeDisplayTracker_MoatUserInteractionType_;
+		public void ReportUserInteractionEvent (global::Com.Moat.Analytics.Mobile.Vng.NativeDisplayTrackerMoatUserInteractionType p0)
+		{
+			if (id_reportUserInteractionEvent_Lcom_moat_analytics_mobile_vng_NativeDisplayTracker_MoatUserInteractionType_ == IntPtr.Zero)
+				id_reportUserInteractionEvent_Lcom_moat_analytics_mobile_vng_NativeDisplayTracker_MoatUserInteractionType_ = JNIEnv.GetMethodID (class_ref, "reportUserInteractionEvent", "(Lcom/moat/analytics/mobile/vng/NativeDisplayTracker$MoatUserInteractionType;)V");
+			// The JValue built from the enum carries the handle of the Java enum constant.
+			JNIEnv.CallVoidMethod (Handle, id_reportUserInteractionEvent_Lcom_moat_analytics_mobile_vng_NativeDisplayTracker_MoatUserInteractionType_, new JValue (p0));
+		}
+
+		static IntPtr id_setActivity_Landroid_app_Activity_;
+		[Obsolete ("deprecated")]
+		public unsafe void SetActivity (global::Android.App.Activity p0)
+		{
+			if (id_setActivity_Landroid_app_Activity_ == IntPtr.Zero)
+				id_setActivity_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "setActivity", "(Landroid/app/Activity;)V");
+			// One stack slot per Java parameter. The stackalloc count must match the signature's
+			// argument count.
+			JValue* __args = stackalloc JValue [1];
+			// A null activity becomes a Java null reference.
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setActivity_Landroid_app_Activity_, __args);
+		}
+
+		static IntPtr id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
+		public unsafe void SetListener (global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0)
+		{
+			if (id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ == IntPtr.Zero)
+				id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/moat/analytics/mobile/vng/TrackerListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			// A null listener becomes a Java null reference.
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_, __args);
+		}
+
+		static IntPtr id_startTracking;
+		public void StartTracking ()
+		{
+			if (id_startTracking == IntPtr.Zero)
+				id_startTracking = JNIEnv.GetMethodID (class_ref, "startTracking", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_startTracking);
+		}
+
+		static IntPtr id_stopTracking;
+		public void StopTracking ()
+		{
+			if (id_stopTracking == IntPtr.Zero)
+				id_stopTracking = JNIEnv.GetMethodID (class_ref, "stopTracking", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_stopTracking);
+		}
+
+	}
+}
