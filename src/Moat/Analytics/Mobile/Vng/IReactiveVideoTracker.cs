@@ -94,6 +94,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		static Delegate cb_changeTargetView_Landroid_view_View_;
+#pragma warning disable 0169
+		static Delegate GetChangeTargetView_Landroid_view_View_Handler ()
+		{
+			if (cb_changeTargetView_Landroid_view_View_ == null)
+				cb_changeTargetView_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ChangeTargetView_Landroid_view_View_);
+			return cb_changeTargetView_Landroid_view_View_;
+		}
+
+		static void n_ChangeTargetView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.ChangeTargetView (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_changeTargetView_Landroid_view_View_;
 		public unsafe void ChangeTargetView (global::Android.Views.View p0)
 		{
@@ -105,6 +122,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_changeTargetView_Landroid_view_View_, __args);
 		}
 
+		static Delegate cb_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_;
+#pragma warning disable 0169
+		static Delegate GetDispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_Handler ()
+		{
+			if (cb_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_ == null)
+				cb_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_);
+			return cb_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_;
+		}
+
+		static void n_DispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Moat.Analytics.Mobile.Vng.MoatAdEvent p0 = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.MoatAdEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.DispatchEvent (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_;
 		public unsafe void DispatchEvent (global::Com.Moat.Analytics.Mobile.Vng.MoatAdEvent p0)
 		{
@@ -115,6 +149,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_dispatchEvent_Lcom_moat_analytics_mobile_vng_MoatAdEvent_, __args);
 		}
 
+		static Delegate cb_removeListener;
+#pragma warning disable 0169
+		static Delegate GetRemoveListenerHandler ()
+		{
+			if (cb_removeListener == null)
+				cb_removeListener = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_RemoveListener);
+			return cb_removeListener;
+		}
+
+		static void n_RemoveListener (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveListener ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_removeListener;
 		public void RemoveListener ()
 		{
@@ -123,6 +173,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_removeListener);
 		}
 
+		static Delegate cb_removeVideoListener;
+#pragma warning disable 0169
+		static Delegate GetRemoveVideoListenerHandler ()
+		{
+			if (cb_removeVideoListener == null)
+				cb_removeVideoListener = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_RemoveVideoListener);
+			return cb_removeVideoListener;
+		}
+
+		static void n_RemoveVideoListener (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveVideoListener ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_removeVideoListener;
 		public void RemoveVideoListener ()
 		{
@@ -130,6 +196,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_removeVideoListener = JNIEnv.GetMethodID (class_ref, "removeVideoListener", "()V");
 			JNIEnv.CallVoidMethod (Handle, id_removeVideoListener);
 		}
+
+		static Delegate cb_setActivity_Landroid_app_Activity_;
+#pragma warning disable 0169
+		static Delegate GetSetActivity_Landroid_app_Activity_Handler ()
+		{
+			if (cb_setActivity_Landroid_app_Activity_ == null)
+				cb_setActivity_Landroid_app_Activity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetActivity_Landroid_app_Activity_);
+			return cb_setActivity_Landroid_app_Activity_;
+		}
+
+		static void n_SetActivity_Landroid_app_Activity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p0 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetActivity (p0);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_setActivity_Landroid_app_Activity_;
 		[Obsolete ("deprecated")]
@@ -142,6 +225,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_setActivity_Landroid_app_Activity_, __args);
 		}
 
+		static Delegate cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
+#pragma warning disable 0169
+		static Delegate GetSetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_Handler ()
+		{
+			if (cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ == null)
+				cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_);
+			return cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
+		}
+
+		static void n_SetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0 = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetListener (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
 		public unsafe void SetListener (global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0)
 		{
@@ -151,6 +251,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_, __args);
 		}
+
+		static Delegate cb_setPlayerVolume_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetPlayerVolume_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setPlayerVolume_Ljava_lang_Double_ == null)
+				cb_setPlayerVolume_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPlayerVolume_Ljava_lang_Double_);
+			return cb_setPlayerVolume_Ljava_lang_Double_;
+		}
+
+		static void n_SetPlayerVolume_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetPlayerVolume (p0);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_setPlayerVolume_Ljava_lang_Double_;
 		public unsafe void SetPlayerVolume (global::Java.Lang.Double p0)
@@ -164,6 +281,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_setPlayerVolume_Ljava_lang_Double_, __args);
 		}
 
+		static Delegate cb_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_;
+#pragma warning disable 0169
+		static Delegate GetSetVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_Handler ()
+		{
+			if (cb_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_ == null)
+				cb_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_);
+			return cb_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_;
+		}
+
+		static void n_SetVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Moat.Analytics.Mobile.Vng.IVideoTrackerListener p0 = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IVideoTrackerListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetVideoListener (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_;
 		public unsafe void SetVideoListener (global::Com.Moat.Analytics.Mobile.Vng.IVideoTrackerListener p0)
 		{
@@ -174,6 +308,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_setVideoListener_Lcom_moat_analytics_mobile_vng_VideoTrackerListener_, __args);
 		}
 
+		static Delegate cb_stopTracking;
+#pragma warning disable 0169
+		static Delegate GetStopTrackingHandler ()
+		{
+			if (cb_stopTracking == null)
+				cb_stopTracking = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_StopTracking);
+			return cb_stopTracking;
+		}
+
+		static void n_StopTracking (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.StopTracking ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_stopTracking;
 		public void StopTracking ()
 		{
@@ -181,6 +331,25 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_stopTracking = JNIEnv.GetMethodID (class_ref, "stopTracking", "()V");
 			JNIEnv.CallVoidMethod (Handle, id_stopTracking);
 		}
+
+		static Delegate cb_trackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_;
+#pragma warning disable 0169
+		static Delegate GetTrackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_Handler ()
+		{
+			if (cb_trackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_ == null)
+				cb_trackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_TrackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_);
+			return cb_trackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_;
+		}
+
+		static bool n_TrackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IReactiveVideoTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Integer p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p2 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p2, JniHandleOwnership.DoNotTransfer);
+			return __this.TrackVideoAd (p0, p1, p2);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_trackVideoAd_Ljava_util_Map_Ljava_lang_Integer_Landroid_view_View_;
 		public unsafe bool TrackVideoAd (global::System.Collections.Generic.IDictionary<string, string> p0, global::Java.Lang.Integer p1, global::Android.Views.View p2)

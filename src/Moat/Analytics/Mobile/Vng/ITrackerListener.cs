@@ -65,6 +65,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		static Delegate cb_onTrackingFailedToStart_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnTrackingFailedToStart_Ljava_lang_String_Handler ()
+		{
+			if (cb_onTrackingFailedToStart_Ljava_lang_String_ == null)
+				cb_onTrackingFailedToStart_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnTrackingFailedToStart_Ljava_lang_String_);
+			return cb_onTrackingFailedToStart_Ljava_lang_String_;
+		}
+
+		static void n_OnTrackingFailedToStart_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnTrackingFailedToStart (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_onTrackingFailedToStart_Ljava_lang_String_;
 		public unsafe void OnTrackingFailedToStart (string p0)
 		{
@@ -79,6 +96,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
+		static Delegate cb_onTrackingStarted_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnTrackingStarted_Ljava_lang_String_Handler ()
+		{
+			if (cb_onTrackingStarted_Ljava_lang_String_ == null)
+				cb_onTrackingStarted_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnTrackingStarted_Ljava_lang_String_);
+			return cb_onTrackingStarted_Ljava_lang_String_;
+		}
+
+		static void n_OnTrackingStarted_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnTrackingStarted (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_onTrackingStarted_Ljava_lang_String_;
 		public unsafe void OnTrackingStarted (string p0)
 		{
@@ -91,6 +125,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_onTrackingStarted_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
+
+		static Delegate cb_onTrackingStopped_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnTrackingStopped_Ljava_lang_String_Handler ()
+		{
+			if (cb_onTrackingStopped_Ljava_lang_String_ == null)
+				cb_onTrackingStopped_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnTrackingStopped_Ljava_lang_String_);
+			return cb_onTrackingStopped_Ljava_lang_String_;
+		}
+
+		static void n_OnTrackingStopped_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnTrackingStopped (p0);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_onTrackingStopped_Ljava_lang_String_;
 		public unsafe void OnTrackingStopped (string p0)

@@ -55,6 +55,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		static Delegate cb_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_;
+#pragma warning disable 0169
+		static Delegate GetOnVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_Handler ()
+		{
+			if (cb_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_ == null)
+				cb_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_);
+			return cb_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_;
+		}
+
+		static void n_OnVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IVideoTrackerListener __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IVideoTrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Moat.Analytics.Mobile.Vng.MoatAdEventType p0 = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.MoatAdEventType> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnVideoEventReported (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_;
 		public unsafe void OnVideoEventReported (global::Com.Moat.Analytics.Mobile.Vng.MoatAdEventType p0)
 		{

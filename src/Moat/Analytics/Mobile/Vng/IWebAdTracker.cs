@@ -73,6 +73,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		static Delegate cb_removeListener;
+#pragma warning disable 0169
+		static Delegate GetRemoveListenerHandler ()
+		{
+			if (cb_removeListener == null)
+				cb_removeListener = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_RemoveListener);
+			return cb_removeListener;
+		}
+
+		static void n_RemoveListener (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveListener ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_removeListener;
 		public void RemoveListener ()
 		{
@@ -81,6 +97,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_removeListener = JNIEnv.GetMethodID (class_ref, "removeListener", "()V");
 			JNIEnv.CallVoidMethod (Handle, id_removeListener);
 		}
+
+		static Delegate cb_setActivity_Landroid_app_Activity_;
+#pragma warning disable 0169
+		static Delegate GetSetActivity_Landroid_app_Activity_Handler ()
+		{
+			if (cb_setActivity_Landroid_app_Activity_ == null)
+				cb_setActivity_Landroid_app_Activity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetActivity_Landroid_app_Activity_);
+			return cb_setActivity_Landroid_app_Activity_;
+		}
+
+		static void n_SetActivity_Landroid_app_Activity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p0 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetActivity (p0);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_setActivity_Landroid_app_Activity_;
 		[Obsolete ("deprecated")]
@@ -93,6 +126,23 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_setActivity_Landroid_app_Activity_, __args);
 		}
 
+		static Delegate cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
+#pragma warning disable 0169
+		static Delegate GetSetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_Handler ()
+		{
+			if (cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ == null)
+				cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_);
+			return cb_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
+		}
+
+		static void n_SetListener_Lcom_moat_analytics_mobile_vng_TrackerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0 = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetListener (p0);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_;
 		public unsafe void SetListener (global::Com.Moat.Analytics.Mobile.Vng.ITrackerListener p0)
 		{
@@ -103,6 +153,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_moat_analytics_mobile_vng_TrackerListener_, __args);
 		}
 
+		static Delegate cb_startTracking;
+#pragma warning disable 0169
+		static Delegate GetStartTrackingHandler ()
+		{
+			if (cb_startTracking == null)
+				cb_startTracking = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_StartTracking);
+			return cb_startTracking;
+		}
+
+		static void n_StartTracking (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.StartTracking ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_startTracking;
 		public void StartTracking ()
 		{
@@ -110,6 +176,22 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_startTracking = JNIEnv.GetMethodID (class_ref, "startTracking", "()V");
 			JNIEnv.CallVoidMethod (Handle, id_startTracking);
 		}
+
+		static Delegate cb_stopTracking;
+#pragma warning disable 0169
+		static Delegate GetStopTrackingHandler ()
+		{
+			if (cb_stopTracking == null)
+				cb_stopTracking = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_StopTracking);
+			return cb_stopTracking;
+		}
+
+		static void n_StopTracking (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Vng.IWebAdTracker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.StopTracking ();
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_stopTracking;
 		public void StopTracking ()

@@ -1,0 +1,17 @@
+using System;
+using System.Linq;
+using StandIn;
+using Xunit;
+
+// The stand-in VM is one process-wide Java VM with one call record: tests run one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Zenteza.Tests {
+	static class Record {
+		/// <summary>The last call that reached Java with this member name and signature.</summary>
+		public static JavaCall Last (string name, string signature) =>
+			Jvm.Calls.LastOrDefault (c => c.Name == name && c.Signature == signature)
+				?? throw new Xunit.Sdk.XunitException ($"{name}{signature} did not reach Java; calls: " +
+					string.Join (", ", Jvm.Calls.Select (c => c.Name + c.Signature)));
+	}
+}
