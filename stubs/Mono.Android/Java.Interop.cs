@@ -71,6 +71,7 @@ namespace Java.Interop {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
 			cls = new JniClassRef (jniPeerTypeName);
+			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (cls);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -80,6 +81,7 @@ namespace Java.Interop {
 		}
 
 		internal JClass Class => cls.Class;
+		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }

@@ -148,5 +148,16 @@ namespace Java.Lang {
 namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation")]
 	public interface IAnnotation : IJavaObject {
+		[Register ("annotationType", "()Ljava/lang/Class;", "")]
+		Class AnnotationType ();
+
+		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
+		bool Equals (Java.Lang.Object obj);
+
+		[Register ("hashCode", "()I", "")]
+		int GetHashCode ();
+
+		[Register ("toString", "()Ljava/lang/String;", "")]
+		string ToString ();
 	}
 }

@@ -54,6 +54,20 @@ namespace Com.Zenteza.Warren.Downloader
 {
     public partial class AssetDownloader
     {
+        /// <summary>
+        /// The Java annotation type itself; Java objects of it are wrapped by INetworkTypeInvoker.
+        /// </summary>
+        [Register("com/zenteza/warren/downloader/AssetDownloader$NetworkType", "", "Com.Zenteza.Warren.Downloader.AssetDownloader/INetworkTypeInvoker")]
+        public partial interface INetworkType : global::Java.Lang.Annotation.IAnnotation
+        {
+        }
+    }
+}
+
+namespace Com.Zenteza.Warren.Downloader
+{
+    public partial class AssetDownloader
+    {
         [Register("com/zenteza/warren/downloader/AssetDownloader$NetworkType", DoNotGenerateAcw = true)]
         internal partial class INetworkTypeInvoker : global::Java.Lang.Object, INetworkType, global::Java.Lang.Annotation.IAnnotation
         {

@@ -50,8 +50,8 @@ namespace Com.Zenteza.Warren.Tasks.Runnable {
 
 			var __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (jobInfo);
-			__args [1] = new JniArgumentValue (jobCreator);
-			__args [2] = new JniArgumentValue (jobRunner);
+			__args [1] = new JniArgumentValue (((global::Java.Lang.Object) jobCreator)?.Handle ?? IntPtr.Zero);
+			__args [2] = new JniArgumentValue (((global::Java.Lang.Object) jobRunner)?.Handle ?? IntPtr.Zero);
 			__args [3] = new JniArgumentValue (threadPriorityHelper);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/zenteza/warren/tasks/JobInfo;Lcom/zenteza/warren/tasks/JobCreator;Lcom/zenteza/warren/tasks/JobRunner;Lcom/zenteza/warren/tasks/utility/ThreadPriorityHelper;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

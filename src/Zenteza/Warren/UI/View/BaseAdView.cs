@@ -208,7 +208,7 @@ namespace Com.Zenteza.Warren.UI.View
 		}
 #pragma warning restore 0169
 
-		protected virtual global::Android.Content.IDialogInterfaceOnDismissListener DialogDismissListener {
+		protected virtual unsafe global::Android.Content.IDialogInterfaceOnDismissListener DialogDismissListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='getDialogDismissListener' and count(parameter)=0]"
 			[Register ("getDialogDismissListener", "()Landroid/content/DialogInterface$OnDismissListener;", "GetGetDialogDismissListenerHandler")]
 			get
@@ -240,7 +240,7 @@ namespace Com.Zenteza.Warren.UI.View
 		}
 #pragma warning restore 0169
 
-		public virtual bool HasWebView {
+		public virtual unsafe bool HasWebView {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='hasWebView' and count(parameter)=0]"
 			[Register ("hasWebView", "()Z", "GetHasWebViewHandler")]
 			get
@@ -272,7 +272,7 @@ namespace Com.Zenteza.Warren.UI.View
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsDialogVisible {
+		public virtual unsafe bool IsDialogVisible {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='isDialogVisible' and count(parameter)=0]"
 			[Register ("isDialogVisible", "()Z", "GetIsDialogVisibleHandler")]
 			get
@@ -338,7 +338,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='close' and count(parameter)=0]"
 		[Register ("close", "()V", "GetCloseHandler")]
-		public virtual void Close ()
+		public virtual unsafe void Close ()
 		{
 			const string __id = "close.()V";
 			try {
@@ -367,7 +367,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='destroyAdView' and count(parameter)=0]"
 		[Register ("destroyAdView", "()V", "GetDestroyAdViewHandler")]
-		public virtual void DestroyAdView ()
+		public virtual unsafe void DestroyAdView ()
 		{
 			const string __id = "destroyAdView.()V";
 			try {
@@ -436,7 +436,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='pauseWeb' and count(parameter)=0]"
 		[Register ("pauseWeb", "()V", "GetPauseWebHandler")]
-		public virtual void PauseWeb ()
+		public virtual unsafe void PauseWeb ()
 		{
 			const string __id = "pauseWeb.()V";
 			try {
@@ -463,7 +463,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='refreshDialogIfVisible' and count(parameter)=0]"
 		[Register ("refreshDialogIfVisible", "()V", "GetRefreshDialogIfVisibleHandler")]
-		public virtual void RefreshDialogIfVisible ()
+		public virtual unsafe void RefreshDialogIfVisible ()
 		{
 			const string __id = "refreshDialogIfVisible.()V";
 			try {
@@ -492,7 +492,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='removeWebView' and count(parameter)=0]"
 		[Register ("removeWebView", "()V", "GetRemoveWebViewHandler")]
-		public virtual void RemoveWebView ()
+		public virtual unsafe void RemoveWebView ()
 		{
 			const string __id = "removeWebView.()V";
 			try {
@@ -519,7 +519,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='resumeWeb' and count(parameter)=0]"
 		[Register ("resumeWeb", "()V", "GetResumeWebHandler")]
-		public virtual void ResumeWeb ()
+		public virtual unsafe void ResumeWeb ()
 		{
 			const string __id = "resumeWeb.()V";
 			try {
@@ -546,7 +546,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='setImmersiveMode' and count(parameter)=0]"
 		[Register ("setImmersiveMode", "()V", "GetSetImmersiveModeHandler")]
-		public virtual void SetImmersiveMode ()
+		public virtual unsafe void SetImmersiveMode ()
 		{
 			const string __id = "setImmersiveMode.()V";
 			try {
@@ -604,7 +604,7 @@ namespace Com.Zenteza.Warren.UI.View
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/method[@name='showCloseButton' and count(parameter)=0]"
 		[Register ("showCloseButton", "()V", "GetShowCloseButtonHandler")]
-		public virtual void ShowCloseButton ()
+		public virtual unsafe void ShowCloseButton ()
 		{
 			const string __id = "showCloseButton.()V";
 			try {

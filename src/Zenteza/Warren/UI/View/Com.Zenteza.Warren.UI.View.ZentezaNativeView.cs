@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Zenteza.Warren.UI.View {
 	[global::Android.Runtime.Register ("com/zenteza/warren/ui/view/ZentezaNativeView", DoNotGenerateAcw=true)]
-	public class ZentezaNativeView : global::Android.Webkit.WebView, global::Com.Zenteza.Warren.UI.View.IZentezaNativeAd, global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView {
+	public class ZentezaNativeView : global::Android.Webkit.WebView, global::Com.Zenteza.Warren.IZentezaNativeAd, global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView {
 		/// <summary>
 		/// This satisfies the interface member that takes a plain Java.Lang.Object. It forwards to
 		/// the typed overload. An argument that is not a presenter makes the cast throw

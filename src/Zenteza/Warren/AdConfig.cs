@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zenteza.Warren {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.warren']/class[@name='AdConfig']"
+	[global::Android.Runtime.Register ("com/zenteza/warren/AdConfig", DoNotGenerateAcw=true)]
+	public class AdConfig : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/AdConfig", typeof (AdConfig));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AdConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zenteza.Warren.Downloader {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.warren.downloader']/class[@name='DownloadRequest']"
+	[global::Android.Runtime.Register ("com/zenteza/warren/downloader/DownloadRequest", DoNotGenerateAcw=true)]
+	public class DownloadRequest : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/downloader/DownloadRequest", typeof (DownloadRequest));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DownloadRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
