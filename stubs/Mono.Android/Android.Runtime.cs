@@ -263,4 +263,11 @@ namespace Android.Runtime {
 		public IEnumerator<T> GetEnumerator () => Items.Select (ItemOf).ToList ().GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
+
+	/// <summary>A java.util.Collection seen as a managed collection: a Java list underneath.</summary>
+	public static class JavaCollection<T> {
+		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => JavaList<T>.ToLocalJniHandle (items as IList<T> ?? items?.ToList ());
+	}
 }

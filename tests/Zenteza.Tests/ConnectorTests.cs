@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Zenteza.Tests {
 	public class ConnectorTests {
-		static readonly string [] Covered = { "Com.Moat" };
+		static readonly string [] Covered = { "Com.Moat", "Com.Zenteza.Warren", "Com.Zenteza.Warren.Analytics", "Com.Zenteza.Warren.Tasks", "Com.Zenteza.Warren.Network" };
 
 		static Type ClrType (char c) => c switch {
 			'Z' => typeof (bool), 'B' => typeof (sbyte), 'C' => typeof (char), 'S' => typeof (short),
@@ -36,7 +36,8 @@ namespace Zenteza.Tests {
 			var faults = new List<string> ();
 			int checkedCount = 0;
 			foreach (var type in typeof (Com.Moat.Analytics.Mobile.Vng.MoatFactory).Assembly.GetTypes ()) {
-				if (!Covered.Any (ns => (type.Namespace ?? "").StartsWith (ns)))
+				var typeNs = type.Namespace ?? "";
+				if (!Covered.Any (ns => typeNs == ns || (ns != "Com.Zenteza.Warren" && typeNs.StartsWith (ns + "."))))
 					continue;
 				foreach (var m in type.GetMembers (all)) {
 					var ra = m.GetCustomAttribute<RegisterAttribute> (false);

@@ -61,6 +61,24 @@ namespace Com.Zenteza.Warren {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		static Delegate cb_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetAdAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AdAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_);
+			return cb_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static void n_AdAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Zenteza.Warren.IHeaderBiddingCallback __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.IHeaderBiddingCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.AdAvailableForBidToken (p0, p1);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe void AdAvailableForBidToken (string p0, string p1)
 		{
@@ -78,6 +96,24 @@ namespace Com.Zenteza.Warren {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
+
+		static Delegate cb_onBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_onBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_onBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_);
+			return cb_onBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static void n_OnBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Zenteza.Warren.IHeaderBiddingCallback __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.IHeaderBiddingCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnBidTokenAvailable (p0, p1);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_onBidTokenAvailable_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe void OnBidTokenAvailable (string p0, string p1)
