@@ -134,9 +134,27 @@ namespace Java.Lang {
 		}
 	}
 
-	[Register ("java/lang/Runnable")]
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject {
+		[Register ("run", "()V", "")]
 		void Run ();
+	}
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	internal sealed class IRunnableInvoker : Object, IRunnable {
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public void Run ()
+		{
+			var c = JNIEnv.GetObjectClass (Handle);
+			try {
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (c, "run", "()V"));
+			} finally {
+				JNIEnv.DeleteLocalRef (c);
+			}
+		}
 	}
 
 	[Register ("java/lang/Comparable")]

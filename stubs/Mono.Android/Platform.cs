@@ -1,6 +1,7 @@
 // Stand-in for the Android and Java platform classes that src/ names (see ../../README.md): plain bound
 // classes of the in-memory VM; Jvm.Create<T> () makes their objects.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Content {
@@ -161,17 +162,25 @@ namespace Java.IO {
 		{
 		}
 
-		public File (string pathname) : base (StandIn.Vm.NewRef (new StandIn.JObject (StandIn.Vm.GetClass ("java/io/File"), pathname), false), JniHandleOwnership.TransferLocalRef)
+		public File (string pathname) : base (StandIn.Vm.NewRef (new StandIn.JObject (StandIn.Vm.GetClass ("java/io/File")), false), JniHandleOwnership.TransferLocalRef)
 		{
+			StandIn.Vm.Deref (Handle).Fields ["path"] = pathname;
 		}
 
-		public string Path => StandIn.Vm.Deref (Handle).Value as string ?? "";
+		public string Path => StandIn.Vm.Deref (Handle).Fields.GetValueOrDefault ("path") as string ?? "";
 	}
 }
 
 namespace Java.Util.Concurrent {
-	[Register ("java/util/concurrent/ExecutorService")]
+	[Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
 	public interface IExecutorService : IJavaObject {
+	}
+
+	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
+	internal sealed class IExecutorServiceInvoker : Java.Lang.Object, IExecutorService {
+		public IExecutorServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
 

@@ -279,7 +279,7 @@ namespace StandIn {
 		static void Declare (JClass c, Type t)
 		{
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-			foreach (var m in t.GetMembers (all)) {
+			foreach (var m in t.GetMembers (all).Where (m => m is not Type)) {
 				var ra = m.GetCustomAttribute<RegisterAttribute> (false);
 				if (ra == null)
 					continue;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Zenteza.Tests {
 	public class ConnectorTests {
-		static readonly string [] Covered = { "Com.Moat", "Com.Zenteza.Warren", "Com.Zenteza.Warren.Analytics", "Com.Zenteza.Warren.Tasks", "Com.Zenteza.Warren.Network" };
+		static readonly string [] Covered = { "Com.Moat", "Com.Zenteza.Warren", "Com.Zenteza.Warren.Analytics", "Com.Zenteza.Warren.Tasks", "Com.Zenteza.Warren.Network", "Com.Zenteza.Warren.Downloader", "Com.Zenteza.Warren.Persistence", "Com.Zenteza.Warren.Utility" };
 
 		static Type ClrType (char c) => c switch {
 			'Z' => typeof (bool), 'B' => typeof (sbyte), 'C' => typeof (char), 'S' => typeof (short),
@@ -39,7 +39,7 @@ namespace Zenteza.Tests {
 				var typeNs = type.Namespace ?? "";
 				if (!Covered.Any (ns => typeNs == ns || (ns != "Com.Zenteza.Warren" && typeNs.StartsWith (ns + "."))))
 					continue;
-				foreach (var m in type.GetMembers (all)) {
+				foreach (var m in type.GetMembers (all).Where (m => m is MethodBase)) {
 					var ra = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (ra?.Signature == null || string.IsNullOrEmpty (ra.Connector))
 						continue;
@@ -60,7 +60,7 @@ namespace Zenteza.Tests {
 						faults.Add ($"{type}.{m.Name}: {d.Method.Name} does not fit {ra.Signature}");
 				}
 			}
-			Assert.Empty (faults);
+			Assert.True (faults.Count == 0, string.Join ("\n", faults));
 			Assert.True (checkedCount > 0);
 		}
 	}

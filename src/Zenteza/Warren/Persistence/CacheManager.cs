@@ -264,6 +264,29 @@ namespace Com.Zenteza.Warren.Persistence {
 		}
 
 		/// <summary>
+		/// The first handler registers one implementor with Java through AddListener; removing the
+		/// last handler unregisters it through RemoveListener.
+		/// </summary>
+		public event EventHandler CacheChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Zenteza.Warren.Persistence.CacheManager.IListener, global::Com.Zenteza.Warren.Persistence.CacheManager.IListenerImplementor> (
+						ref weak_implementor_AddListener,
+						__CreateIListenerImplementor,
+						AddListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Zenteza.Warren.Persistence.CacheManager.IListener, global::Com.Zenteza.Warren.Persistence.CacheManager.IListenerImplementor> (
+						ref weak_implementor_AddListener,
+						global::Com.Zenteza.Warren.Persistence.CacheManager.IListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.Handler -= value);
+			}
+		}
+
+		WeakReference? weak_implementor_AddListener;
+
+		/// <summary>
 		/// <para>Listener for changes to the underlying cache directory.</para>
 		/// </summary>
 		/// <java-name>
