@@ -115,7 +115,9 @@ namespace Java.Interop {
 		JValue Invoke (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool isVirtual)
 		{
 			var (name, sig) = Vm.Split (encodedMember);
-			return Vm.Call (self.PeerReference.Handle, members.Class, name, sig, isVirtual, Vm.Args (sig, parameters));
+			// A non-virtual call runs the body of the nearest bound class of self, as the runtime does.
+			var c = isVirtual ? members.Class : self.JniPeerMembers.Class;
+			return Vm.Call (self.PeerReference.Handle, c, name, sig, isVirtual, Vm.Args (sig, parameters));
 		}
 
 		bool Virtual (IJavaPeerable self) => self.GetType () == members.ManagedPeerType;

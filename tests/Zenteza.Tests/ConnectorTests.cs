@@ -7,8 +7,6 @@ using Xunit;
 
 namespace Zenteza.Tests {
 	public class ConnectorTests {
-		static readonly string [] Covered = { "Com.Moat", "Com.Zenteza.Warren", "Com.Zenteza.Warren.Analytics", "Com.Zenteza.Warren.Tasks", "Com.Zenteza.Warren.Network", "Com.Zenteza.Warren.Downloader", "Com.Zenteza.Warren.Persistence", "Com.Zenteza.Warren.Utility" };
-
 		static Type ClrType (char c) => c switch {
 			'Z' => typeof (bool), 'B' => typeof (sbyte), 'C' => typeof (char), 'S' => typeof (short),
 			'I' => typeof (int), 'J' => typeof (long), 'F' => typeof (float), 'D' => typeof (double),
@@ -36,9 +34,6 @@ namespace Zenteza.Tests {
 			var faults = new List<string> ();
 			int checkedCount = 0;
 			foreach (var type in typeof (Com.Moat.Analytics.Mobile.Vng.MoatFactory).Assembly.GetTypes ()) {
-				var typeNs = type.Namespace ?? "";
-				if (!Covered.Any (ns => typeNs == ns || (ns != "Com.Zenteza.Warren" && typeNs.StartsWith (ns + "."))))
-					continue;
 				foreach (var m in type.GetMembers (all).Where (m => m is MethodBase)) {
 					var ra = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (ra?.Signature == null || string.IsNullOrEmpty (ra.Connector))

@@ -12,8 +12,11 @@ namespace Com.Zenteza.Warren.UI.View
 		[global::Android.Runtime.Register ("showWebsite", "(Ljava/lang/String;)V", "GetShowWebsite_Ljava_lang_String_Handler")]
 		public abstract void ShowWebsite (string? p0);
 
-		public void SetPresenter (global::Java.Lang.Object p0)
+		public unsafe void SetPresenter (global::Java.Lang.Object p0)
 		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setPresenter.(Lcom/zenteza/warren/ui/contract/AdContract$AdvertisementPresenter;)V", this, __args);
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.zenteza.warren.ui.view']/class[@name='BaseAdView']/field[@name='TAG']"
