@@ -25,7 +25,6 @@ namespace Java.Interop {
 		}
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -129,7 +128,6 @@ namespace Java.Interop {
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Invoke (encodedMember, self, parameters, Virtual (self)).l, JniObjectReferenceType.Local);
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, true);
-		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, true).z;
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Invoke (encodedMember, self, parameters, true).l, JniObjectReferenceType.Local);
 	}
@@ -168,7 +166,6 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string encodedMember) =>
 			new JniObjectReference (Vm.NewRef ((JObject?) Vm.GetField (members.Class, IntPtr.Zero, encodedMember), false), JniObjectReferenceType.Local);
 
-		public int GetInt32Value (string encodedMember) => (int) Vm.GetField (members.Class, IntPtr.Zero, encodedMember)!;
 		public long GetInt64Value (string encodedMember) => (long) Vm.GetField (members.Class, IntPtr.Zero, encodedMember)!;
 	}
 
