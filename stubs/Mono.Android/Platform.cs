@@ -126,12 +126,26 @@ namespace Android.Media {
 
 }
 namespace Android.Content {
-	[Register ("android/content/DialogInterface$OnClickListener")]
+	[Register ("android/content/DialogInterface$OnClickListener", "", "Android.Content.IDialogInterfaceOnClickListenerInvoker")]
 	public interface IDialogInterfaceOnClickListener : IJavaObject {
 	}
 
-	[Register ("android/content/DialogInterface$OnDismissListener")]
+	[Register ("android/content/DialogInterface$OnClickListener", DoNotGenerateAcw = true)]
+	internal sealed class IDialogInterfaceOnClickListenerInvoker : Java.Lang.Object, IDialogInterfaceOnClickListener {
+		public IDialogInterfaceOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
+	[Register ("android/content/DialogInterface$OnDismissListener", "", "Android.Content.IDialogInterfaceOnDismissListenerInvoker")]
 	public interface IDialogInterfaceOnDismissListener : IJavaObject {
+	}
+
+	[Register ("android/content/DialogInterface$OnDismissListener", DoNotGenerateAcw = true)]
+	internal sealed class IDialogInterfaceOnDismissListenerInvoker : Java.Lang.Object, IDialogInterfaceOnDismissListener {
+		public IDialogInterfaceOnDismissListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
 

@@ -47,8 +47,9 @@ namespace Zenteza.Tests {
 			var play = Record.Last ("playVideo", "(Ljava/io/File;ZI)V");
 			Assert.Equal (new object [] { file, true, 1500 }, play.Args);
 			view.PauseVideo ();
-			view.ShowDialog ("title", "message", "ok", "cancel", null);
-			Assert.Equal (new object? [] { "title", "message", "ok", "cancel", null },
+			var onClick = Jvm.Create<IDialogInterfaceOnClickListener> ();
+			view.ShowDialog ("title", "message", "ok", "cancel", onClick);
+			Assert.Equal (new object? [] { "title", "message", "ok", "cancel", onClick },
 				Record.Last ("showDialog", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/content/DialogInterface$OnClickListener;)V").Args);
 			var left = Jvm.Create<ActivityManager.ILeftApplicationCallback> ();
 			view.Open ("https://ad", left);
