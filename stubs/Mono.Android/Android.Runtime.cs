@@ -42,33 +42,24 @@ namespace Android.Runtime {
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue {
 		[FieldOffset (0)] internal bool z;
-		[FieldOffset (0)] internal sbyte b;
-		[FieldOffset (0)] internal char c;
-		[FieldOffset (0)] internal short s;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
 		internal object ToClr (string desc) => desc [0] switch {
-			'Z' => z, 'B' => b, 'C' => c, 'S' => s, 'I' => i, 'J' => j, 'F' => f, 'D' => d, _ => l,
+			'Z' => z, 'I' => i, 'J' => j, 'F' => f, _ => l,
 		};
 
 		internal static JValue FromClr (object value) => value switch {
-			bool v => new JValue (v), sbyte v => new JValue (v), char v => new JValue (v), short v => new JValue (v),
-			int v => new JValue (v), long v => new JValue (v), float v => new JValue (v), double v => new JValue (v),
+			bool v => new JValue (v), int v => new JValue (v), long v => new JValue (v), float v => new JValue (v),
 			IntPtr v => new JValue (v),
 			_ => throw new ArgumentException ($"no JNI value for {value.GetType ()}"),
 		};
@@ -151,16 +142,12 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, new JValue [0]).z;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, Vm.Args (jmethod, parms)).z;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms).z;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, new JValue [0]).i;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, Vm.Args (jmethod, parms)).i;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms).i;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, new JValue [0]).j;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, Vm.Args (jmethod, parms)).j;
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms).j;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, new JValue [0]).l;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, Vm.Args (jmethod, parms)).l;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms).l;
 	}
 
 	/// <summary>A java.util.Map seen as a managed dictionary: reads and writes go to the Java map.</summary>

@@ -32,13 +32,9 @@ namespace Java.Interop {
 		[FieldOffset (0)] JValue v;
 
 		public JniArgumentValue (bool value) { v = new JValue (value); }
-		public JniArgumentValue (sbyte value) { v = new JValue (value); }
-		public JniArgumentValue (char value) { v = new JValue (value); }
-		public JniArgumentValue (short value) { v = new JValue (value); }
 		public JniArgumentValue (int value) { v = new JValue (value); }
 		public JniArgumentValue (long value) { v = new JValue (value); }
 		public JniArgumentValue (float value) { v = new JValue (value); }
-		public JniArgumentValue (double value) { v = new JValue (value); }
 		public JniArgumentValue (IntPtr value) { v = new JValue (value); }
 		public JniArgumentValue (JniObjectReference value) { v = new JValue (value.Handle); }
 		public JniArgumentValue (IJavaPeerable? value) { v = new JValue (value == null ? IntPtr.Zero : value.PeerReference.Handle); }
