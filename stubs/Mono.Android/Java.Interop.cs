@@ -11,20 +11,12 @@ namespace Java.Interop {
 		JniPeerMembers JniPeerMembers { get; }
 	}
 
-	public enum JniObjectReferenceType {
-		Invalid,
-		Local,
-		Global,
-	}
-
 	public struct JniObjectReference {
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
-			Type = type;
 		}
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -36,7 +28,6 @@ namespace Java.Interop {
 		public JniArgumentValue (long value) { v = new JValue (value); }
 		public JniArgumentValue (float value) { v = new JValue (value); }
 		public JniArgumentValue (IntPtr value) { v = new JValue (value); }
-		public JniArgumentValue (JniObjectReference value) { v = new JValue (value.Handle); }
 		public JniArgumentValue (IJavaPeerable? value) { v = new JValue (value == null ? IntPtr.Zero : value.PeerReference.Handle); }
 	}
 
@@ -49,7 +40,7 @@ namespace Java.Interop {
 	public sealed class JniType {
 		readonly JniClassRef cls;
 		internal JniType (JniClassRef c) { cls = c; }
-		public JniObjectReference PeerReference => new JniObjectReference (cls.Handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (cls.Handle);
 	}
 
 	sealed class JniClassRef {
@@ -93,7 +84,7 @@ namespace Java.Interop {
 		{
 			if (!members.Class.Declares (".ctor." + constructorSignature))
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: {members.Class.Name}.<init>{constructorSignature}");
-			return new JniObjectReference (Vm.NewInstance (declaringType, declaringType == members.ManagedPeerType ? members.Class : null), JniObjectReferenceType.Local);
+			return new JniObjectReference (Vm.NewInstance (declaringType, declaringType == members.ManagedPeerType ? members.Class : null));
 		}
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
@@ -122,10 +113,10 @@ namespace Java.Interop {
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, Virtual (self)).i;
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, Virtual (self)).j;
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new JniObjectReference (Invoke (encodedMember, self, parameters, Virtual (self)).l, JniObjectReferenceType.Local);
+			new JniObjectReference (Invoke (encodedMember, self, parameters, Virtual (self)).l);
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, true);
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new JniObjectReference (Invoke (encodedMember, self, parameters, true).l, JniObjectReferenceType.Local);
+			new JniObjectReference (Invoke (encodedMember, self, parameters, true).l);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -141,7 +132,7 @@ namespace Java.Interop {
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters).z;
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
-			new JniObjectReference (Invoke (encodedMember, parameters).l, JniObjectReferenceType.Local);
+			new JniObjectReference (Invoke (encodedMember, parameters).l);
 	}
 
 	public sealed class JniInstanceFields {
@@ -149,7 +140,7 @@ namespace Java.Interop {
 		internal JniInstanceFields (JniPeerMembers m) { members = m; }
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
-			new JniObjectReference (Vm.NewRef ((JObject?) Vm.GetField (members.Class, self.PeerReference.Handle, encodedMember), false), JniObjectReferenceType.Local);
+			new JniObjectReference (Vm.NewRef ((JObject?) Vm.GetField (members.Class, self.PeerReference.Handle, encodedMember), false));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
 			Vm.SetField (members.Class, self.PeerReference.Handle, encodedMember, Vm.DerefOrNull (value.Handle));
@@ -160,7 +151,7 @@ namespace Java.Interop {
 		internal JniStaticFields (JniPeerMembers m) { members = m; }
 
 		public JniObjectReference GetObjectValue (string encodedMember) =>
-			new JniObjectReference (Vm.NewRef ((JObject?) Vm.GetField (members.Class, IntPtr.Zero, encodedMember), false), JniObjectReferenceType.Local);
+			new JniObjectReference (Vm.NewRef ((JObject?) Vm.GetField (members.Class, IntPtr.Zero, encodedMember), false));
 
 		public long GetInt64Value (string encodedMember) => (long) Vm.GetField (members.Class, IntPtr.Zero, encodedMember)!;
 	}

@@ -24,7 +24,7 @@ namespace Java.Lang {
 		}
 
 		public IntPtr Handle => handle;
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual global::System.Type ThresholdType => _members.ManagedPeerType;
@@ -63,7 +63,7 @@ namespace Java.Lang {
 		}
 
 		public IntPtr Handle => handle;
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual global::System.Type ThresholdType => _members.ManagedPeerType;

@@ -8,7 +8,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class AnalyticsTests {
+	public class AnalyticsTests : RecordedTest {
 		const string Analytics = "com/zenteza/warren/analytics/";
 
 		class AppAnalytics : Java.Lang.Object, IAdAnalytics, IAnalyticsVideoTracker {

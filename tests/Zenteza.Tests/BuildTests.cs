@@ -5,7 +5,7 @@ using Java.Interop;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class BuildTests {
+	public class BuildTests : RecordedTest {
 		[Fact]
 		public void EveryPeerTypesMemberTableNamesItsRegisteredJavaClass ()
 		{

@@ -9,7 +9,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class CallbackTests {
+	public class CallbackTests : RecordedTest {
 		const string Exception = "Lcom/zenteza/warren/error/ZentezaException;";
 
 		class AppCallbacks : Java.Lang.Object, IInitCallback, ILoadAdCallback, IPlayAdCallback, IHeaderBiddingCallback,
@@ -59,6 +59,7 @@ namespace Zenteza.Tests {
 		{
 			var api = Jvm.Create<IZentezaStaticApi> ();
 			Assert.False (api.IsInitialized);
+			Assert.Same (api, Record.Last ("isInitialized", "()Z").Target);
 			Assert.Empty (api.ValidPlacements!);
 			Record.Last ("getValidPlacements", "()Ljava/util/Collection;");
 			Assert.Equal (0L, Jvm.Create<ISizeProvider> ().TargetSize);

@@ -6,7 +6,7 @@ using Android.Runtime;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class ConnectorTests {
+	public class ConnectorTests : RecordedTest {
 		static Type ClrType (char c) => c switch {
 			'Z' => typeof (bool), 'B' => typeof (sbyte), 'C' => typeof (char), 'S' => typeof (short),
 			'I' => typeof (int), 'J' => typeof (long), 'F' => typeof (float), 'D' => typeof (double),

@@ -7,7 +7,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class DownloadTests {
+	public class DownloadTests : RecordedTest {
 		const string Downloader = "com/zenteza/warren/downloader/";
 		const string Request = "L" + Downloader + "DownloadRequest;";
 
@@ -56,6 +56,7 @@ namespace Zenteza.Tests {
 			downloader.CacheEnabled = true;
 			Assert.Equal (true, Record.Last ("setCacheEnabled", "(Z)V").Args [0]);
 			Assert.False (downloader.CacheEnabled);
+			Assert.Same (downloader, Record.Last ("isCacheEnabled", "()Z").Target);
 			downloader.ClearCache ();
 			downloader.DropCache ("https://asset");
 			Assert.Equal ("https://asset", Record.Last ("dropCache", "(Ljava/lang/String;)Z").Args [0]);

@@ -10,7 +10,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class MoatTests {
+	public class MoatTests : RecordedTest {
 		const string Vng = "com/moat/analytics/mobile/vng/";
 
 		class AppMoat : MoatAnalytics {
@@ -129,7 +129,6 @@ namespace Zenteza.Tests {
 		public void ABaseCallFromAnOverrideDoesNotLoopBack ()
 		{
 			var plugin = new Plugin ();
-			Jvm.ClearCalls ();
 			var tracker = Jvm.Call (plugin, "c", "()L" + Vng + "ReactiveVideoTracker;");
 			Assert.Equal (1, plugin.Calls);
 			Assert.IsAssignableFrom<IReactiveVideoTracker> (tracker);

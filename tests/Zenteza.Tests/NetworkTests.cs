@@ -5,7 +5,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class NetworkTests {
+	public class NetworkTests : RecordedTest {
 		const string Network = "com/zenteza/warren/network/";
 
 		class AppCallback : Java.Lang.Object, ICallback, IConverter {

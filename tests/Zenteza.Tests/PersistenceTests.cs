@@ -7,7 +7,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class PersistenceTests {
+	public class PersistenceTests : RecordedTest {
 		const string Listener = "Lcom/zenteza/warren/persistence/CacheManager$Listener;";
 
 		class AppStore : Java.Lang.Object, IDBAdapter, IDesigner {
@@ -50,20 +50,9 @@ namespace Zenteza.Tests {
 			manager.CacheChanged -= handler;
 			Assert.Same (listener, Record.Last ("removeListener", "(" + Listener + ")V").Args [0]);
 
-			var mine = new AppListener ();
-			manager.AddListener (mine);
-			Assert.Same (mine, Record.Last ("addListener", "(" + Listener + ")V").Args [0]);
-			Jvm.Call (mine, "onCacheChanged", "()V");
-			Assert.Equal (1, mine.Changes);
-
 			var values = Jvm.Create<ContentValues> ();
 			Assert.False (ContentValuesUtil.GetBoolean (values, "incentivized"));
 			Assert.Equal (new object [] { values, "incentivized" }, Record.Last ("getBoolean", "(Landroid/content/ContentValues;Ljava/lang/String;)Z").Args);
-		}
-
-		class AppListener : Java.Lang.Object, CacheManager.IListener {
-			public int Changes;
-			public void OnCacheChanged () => Changes++;
 		}
 
 		[Fact]

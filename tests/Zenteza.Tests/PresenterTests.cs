@@ -15,7 +15,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class PresenterTests {
+	public class PresenterTests : RecordedTest {
 		const string Listener = "Lcom/zenteza/warren/ui/contract/AdContract$AdvertisementPresenter$EventListener;";
 		const string State = "Lcom/zenteza/warren/ui/state/OptionsState;";
 
@@ -88,7 +88,6 @@ namespace Zenteza.Tests {
 			var got = new List<object?> ();
 			System.EventHandler<ErrorEventArgs> onError = (s, e) => got.AddRange (new object? [] { s, e.P0, e.P1 });
 			System.EventHandler<NextEventArgs> onNext = (s, e) => got.AddRange (new object? [] { e.P0, e.P1, e.P2 });
-			Jvm.ClearCalls ();
 			presenter.Error += onError;
 			presenter.Next += onNext;
 			var listener = (IAdContractAdvertisementPresenterEventListener) Record.Last ("setEventListener", "(" + Listener + ")V").Args [0]!;
@@ -131,6 +130,7 @@ namespace Zenteza.Tests {
 			state.Put ("count", 3);
 			Assert.Equal (new object [] { "count", 3 }, Record.Last ("put", "(Ljava/lang/String;I)V").Args);
 			Assert.Null (state.GetString ("url"));
+			Assert.Equal ("url", Record.Last ("getString", "(Ljava/lang/String;)Ljava/lang/String;").Args [0]);
 			Assert.False (state.GetBoolean ("muted", true));
 			Assert.Equal (new object [] { "muted", true }, Record.Last ("getBoolean", "(Ljava/lang/String;Z)Z").Args);
 		}

@@ -7,6 +7,11 @@ using Xunit;
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 namespace Zenteza.Tests {
+	/// <summary>Each test starts with an empty record of Java calls, so no earlier test's call can meet its checks.</summary>
+	public abstract class RecordedTest {
+		protected RecordedTest () => Jvm.ClearCalls ();
+	}
+
 	static class Record {
 		/// <summary>The last call that reached Java with this member name and signature.</summary>
 		public static JavaCall Last (string name, string signature) =>

@@ -6,7 +6,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class TaskTests {
+	public class TaskTests : RecordedTest {
 		const string Tasks = "com/zenteza/warren/tasks/";
 
 		class AppJobs : Java.Lang.Object, IJobCreator, IJob {
@@ -55,7 +55,9 @@ namespace Zenteza.Tests {
 			helper.MakeAndroidThreadPriority (info);
 			Assert.Same (info, Record.Last ("makeAndroidThreadPriority", "(L" + Tasks + "JobInfo;)I").Args [0]);
 			Assert.Equal (7, Jvm.Call (new AppHelper (), "makeAndroidThreadPriority", "(L" + Tasks + "JobInfo;)I", info));
-			Assert.Equal (0, Jvm.Create<IThreadPriorityHelper> ().MakeAndroidThreadPriority (info));
+			var priorities = Jvm.Create<IThreadPriorityHelper> ();
+			Assert.Equal (0, priorities.MakeAndroidThreadPriority (info));
+			Assert.Same (priorities, Record.Last ("makeAndroidThreadPriority", "(L" + Tasks + "JobInfo;)I").Target);
 		}
 	}
 }

@@ -10,7 +10,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class UtilityTests {
+	public class UtilityTests : RecordedTest {
 		const string Utility = "com/zenteza/warren/utility/";
 
 		class AppCallbacks : Java.Lang.Object, AppSession.ISessionCallback, AsyncFileUtils.IFileExistCallback, ActivityManager.ILeftApplicationCallback,
@@ -82,7 +82,9 @@ namespace Zenteza.Tests {
 			Assert.Equal (new object [] { task, "tag", 5L }, Record.Last ("schedule", "(Ljava/lang/Runnable;Ljava/lang/String;J)V").Args);
 			scheduler.CancelAll ();
 			Record.Last ("cancelAll", "()V");
-			Assert.Equal (0L, Jvm.Create<ITimeoutProvider> ().Timeout);
+			var timeouts = Jvm.Create<ITimeoutProvider> ();
+			Assert.Equal (0L, timeouts.Timeout);
+			Assert.Same (timeouts, Record.Last ("getTimeout", "()J").Target);
 		}
 	}
 }

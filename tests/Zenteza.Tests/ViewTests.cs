@@ -13,7 +13,7 @@ using StandIn;
 using Xunit;
 
 namespace Zenteza.Tests {
-	public class ViewTests {
+	public class ViewTests : RecordedTest {
 		const string View = "com/zenteza/warren/ui/view/";
 
 		static (Context, FullAdWidget, IOrientationDelegate, ICloseDelegate) Parts () =>
@@ -108,7 +108,6 @@ namespace Zenteza.Tests {
 		{
 			var (context, widget, orientation, close) = Parts ();
 			var view = new AppView (context, widget, orientation, close);
-			Jvm.ClearCalls ();
 			Jvm.Call (view, "showWebsite", "(Ljava/lang/String;)V", "https://site");
 			Assert.Equal (new [] { "https://site" }, view.Got);
 			Assert.Single (Jvm.Calls, c => c.Name == "showWebsite");

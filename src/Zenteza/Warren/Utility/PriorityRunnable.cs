@@ -70,34 +70,4 @@ namespace Com.Zenteza.Warren.Utility {
 		[Register ("run", "()V", "GetRunHandler")]
 		public abstract void Run ();
 	}
-
-	[global::Android.Runtime.Register ("com/zenteza/warren/utility/PriorityRunnable", DoNotGenerateAcw=true)]
-	internal class PriorityRunnableInvoker : PriorityRunnable {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/utility/PriorityRunnable", typeof (PriorityRunnableInvoker));
-
-		public PriorityRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public override unsafe global::Java.Lang.Integer? Priority {
-			[Register ("getPriority", "()Ljava/lang/Integer;", "GetGetPriorityHandler")]
-			get {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getPriority.()Ljava/lang/Integer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		[Register ("run", "()V", "GetRunHandler")]
-		public override unsafe void Run ()
-		{
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("run.()V", this, null);
-		}
-	}
 }
