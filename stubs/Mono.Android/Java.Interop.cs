@@ -33,8 +33,7 @@ namespace Java.Interop {
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
 	public sealed class JavaTypeParametersAttribute : Attribute {
-		public JavaTypeParametersAttribute (string [] typeParameters) { TypeParameters = typeParameters; }
-		public string [] TypeParameters { get; }
+		public JavaTypeParametersAttribute (string [] typeParameters) { }
 	}
 
 	public sealed class JniType {

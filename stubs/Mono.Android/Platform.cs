@@ -163,8 +163,6 @@ namespace Android.Media {
 	}
 
 	public enum MediaError {
-		Unknown = 1,
-		ServerDied = 100,
 	}
 }
 

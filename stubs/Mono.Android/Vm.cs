@@ -359,8 +359,7 @@ namespace StandIn {
 		}
 
 		internal static Type ClrType (string desc) => desc [0] switch {
-			'Z' => typeof (bool), 'B' => typeof (sbyte), 'C' => typeof (char), 'S' => typeof (short),
-			'I' => typeof (int), 'J' => typeof (long), 'F' => typeof (float), 'D' => typeof (double),
+			'Z' => typeof (bool), 'I' => typeof (int), 'J' => typeof (long), 'F' => typeof (float),
 			'V' => typeof (void), _ => typeof (IntPtr),
 		};
 
