@@ -88,6 +88,7 @@ namespace Zenteza.Tests {
 			factory.Destroy ();
 			Assert.Same (state, Record.Last ("saveState", "(Landroid/os/Bundle;)V").Args [0]);
 			Record.Last ("destroy", "()V");
+			Invokers.DisposeReleasesClassRef (Jvm.Create<IHeaderBiddingCallback> ());
 		}
 	}
 }

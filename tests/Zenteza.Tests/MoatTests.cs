@@ -100,6 +100,7 @@ namespace Zenteza.Tests {
 			Assert.Equal (30, ((Java.Lang.Integer) Record.Last ("trackVideoAd", "(Ljava/util/Map;Ljava/lang/Integer;Landroid/view/View;)Z").Args [1]!).IntValue ());
 			reactive.RemoveListener ();
 			Assert.Same (reactive, Record.Last ("removeListener", "()V").Target);
+			Invokers.DisposeReleasesClassRef (web, display, video, reactive, Jvm.Create<ITrackerListener> (), Jvm.Create<IVideoTrackerListener> ());
 		}
 
 		[Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using Android.Runtime;
 using StandIn;
 using Xunit;
 
@@ -18,5 +20,17 @@ namespace Zenteza.Tests {
 			Jvm.Calls.LastOrDefault (c => c.Name == name && c.Signature == signature)
 				?? throw new Xunit.Sdk.XunitException ($"{name}{signature} did not reach Java; calls: " +
 					string.Join (", ", Jvm.Calls.Select (c => c.Name + c.Signature)));
+	}
+
+	static class Invokers {
+		/// <summary>Disposes each invoker and checks that the global class reference it made was deleted with it.</summary>
+		public static void DisposeReleasesClassRef (params IJavaObject [] invokers)
+		{
+			foreach (var invoker in invokers) {
+				var classRef = (IntPtr) invoker.GetType ().GetField ("class_ref", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue (invoker)!;
+				invoker.Dispose ();
+				Assert.Throws<InvalidOperationException> (() => JNIEnv.DeleteGlobalRef (classRef));
+			}
+		}
 	}
 }

@@ -61,6 +61,14 @@ namespace Com.Zenteza.Warren {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_adAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetAdAvailableForBidToken_Ljava_lang_String_Ljava_lang_String_Handler ()

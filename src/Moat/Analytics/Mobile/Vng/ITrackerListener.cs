@@ -65,6 +65,14 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_onTrackingFailedToStart_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnTrackingFailedToStart_Ljava_lang_String_Handler ()
@@ -89,11 +97,14 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_onTrackingFailedToStart_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onTrackingFailedToStart", "(Ljava/lang/String;)V");
 			// Creates a Java string held by a local reference. A null string becomes a Java null.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_onTrackingFailedToStart_Ljava_lang_String_, __args);
-			// Frees the temporary string reference after the callback returns.
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_onTrackingFailedToStart_Ljava_lang_String_, __args);
+			} finally {
+				// Frees the temporary string reference after the callback returns or throws.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_onTrackingStarted_Ljava_lang_String_;
@@ -120,10 +131,13 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_onTrackingStarted_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onTrackingStarted", "(Ljava/lang/String;)V");
 			// The managed string is converted to a new Java local reference for this one call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_onTrackingStarted_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_onTrackingStarted_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_onTrackingStopped_Ljava_lang_String_;
@@ -150,10 +164,13 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 				id_onTrackingStopped_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onTrackingStopped", "(Ljava/lang/String;)V");
 			// The argument is converted to a Java string and released right after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_onTrackingStopped_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_onTrackingStopped_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -55,6 +55,14 @@ namespace Com.Moat.Analytics.Mobile.Vng {
 			class_ref = JNIEnv.NewGlobalRef (java_class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_onVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_;
 #pragma warning disable 0169
 		static Delegate GetOnVideoEventReported_Lcom_moat_analytics_mobile_vng_MoatAdEventType_Handler ()
