@@ -20,7 +20,7 @@ namespace Zenteza.Tests {
 			public void OnError (ZentezaException? exception) => Add ("initError", exception);
 			public void OnSuccess () => Add ("success");
 			public void OnAdLoad (string? id) => Add ("load", id);
-			public void OnError (string? placementReferenceId, ZentezaException? exceptionId) => Add ("error", placementReferenceId, exceptionId);
+			public void OnError (string? placementReferenceId, ZentezaException? exception) => Add ("error", placementReferenceId, exception);
 			public void OnAdClick (string? placementReferenceId) => Add ("click", placementReferenceId);
 			public void OnAdEnd (string? placementReferenceId) => Add ("end", placementReferenceId);
 			public void OnAdEnd (string? placementReferenceId, bool completed, bool isCTAClicked) => Add ("end", placementReferenceId, completed, isCTAClicked);

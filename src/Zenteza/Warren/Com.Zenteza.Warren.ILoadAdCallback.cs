@@ -25,6 +25,6 @@ namespace Com.Zenteza.Warren {
 		/// <java-name>
 		///  onError</java-name>
 		[global::Android.Runtime.Register ("onError", "(Ljava/lang/String;Lcom/zenteza/warren/error/ZentezaException;)V", "GetOnError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_Handler:Com.Zenteza.Warren.ILoadAdCallbackInvoker, Zenteza")]
-		void OnError (string? placementReferenceId, global::Com.Zenteza.Warren.Error.ZentezaException? exceptionId);
+		void OnError (string? placementReferenceId, global::Com.Zenteza.Warren.Error.ZentezaException? exception);
 	}
 }

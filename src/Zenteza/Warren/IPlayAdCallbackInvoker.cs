@@ -268,24 +268,24 @@ namespace Com.Zenteza.Warren {
 			return cb_onError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_;
 		}
 
-		static void n_OnError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_placementReferenceId, IntPtr native_exceptionId)
+		static void n_OnError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_placementReferenceId, IntPtr native_exception)
 		{
 			global::Com.Zenteza.Warren.IPlayAdCallback __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.IPlayAdCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string placementReferenceId = JNIEnv.GetString (native_placementReferenceId, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zenteza.Warren.Error.ZentezaException exceptionId = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Error.ZentezaException> (native_exceptionId, JniHandleOwnership.DoNotTransfer);
-			__this.OnError (placementReferenceId, exceptionId);
+			global::Com.Zenteza.Warren.Error.ZentezaException exception = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Error.ZentezaException> (native_exception, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (placementReferenceId, exception);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_;
-		public unsafe void OnError (string placementReferenceId, global::Com.Zenteza.Warren.Error.ZentezaException exceptionId)
+		public unsafe void OnError (string placementReferenceId, global::Com.Zenteza.Warren.Error.ZentezaException exception)
 		{
 			if (id_onError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_ == IntPtr.Zero)
 				id_onError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/String;Lcom/zenteza/warren/error/ZentezaException;)V");
 			IntPtr native_placementReferenceId = JNIEnv.NewString (placementReferenceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_placementReferenceId);
-			__args [1] = new JValue (exceptionId);
+			__args [1] = new JValue (exception);
 			JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_String_Lcom_zenteza_warren_error_ZentezaException_, __args);
 			JNIEnv.DeleteLocalRef (native_placementReferenceId);
 		}
