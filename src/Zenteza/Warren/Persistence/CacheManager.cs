@@ -44,9 +44,8 @@ namespace Com.Zenteza.Warren.Persistence {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o;
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -191,13 +191,12 @@ namespace Com.Zenteza.Warren.Utility
                 return;
 
                 try {
-                    JniObjectReference o;
                     // StartCreateInstance creates the Java object, SetHandle binds it to this
                     // managed object, and FinishCreateInstance runs the Java constructor. The
                     // order must stay as it is so callbacks during construction can find this
                     // peer.
-                    o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }

@@ -252,11 +252,10 @@ namespace Com.Zenteza.Warren.Utility
                 return;
 
                 try {
-                    JniObjectReference o;
                     // The create, bind and construct steps must run in this order so the Java
                     // constructor sees a bound peer.
-                    o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }

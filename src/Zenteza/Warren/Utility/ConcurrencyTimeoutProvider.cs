@@ -54,11 +54,10 @@ namespace Com.Zenteza.Warren.Utility
                 return;
 
                 try {
-                    JniObjectReference o;
                     // Creates the Java object, takes the local reference, and then runs the Java
                     // constructor.
-                    o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }

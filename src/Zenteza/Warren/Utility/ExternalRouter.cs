@@ -66,10 +66,9 @@ namespace Com.Zenteza.Warren.Utility
                 return;
 
                 try {
-                    JniObjectReference o;
                     // The Java object is created, bound and then constructed, in that order.
-                    o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }

@@ -160,11 +160,10 @@ namespace Com.Zenteza.Warren.Tasks.Utility {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o;
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The new local reference is handed to this peer. It must be set before
 			// FinishCreateInstance runs, which binds the peer to the Java object.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
