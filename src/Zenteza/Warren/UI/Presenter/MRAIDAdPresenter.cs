@@ -87,7 +87,7 @@ namespace Com.Zenteza.Warren.UI.Presenter {
 		/// </summary>
 		public void Attach (global::Java.Lang.Object p0, global::Com.Zenteza.Warren.UI.State.IOptionsState p1)
 		{
-			Attach ((global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView) (object) p0, p1);
+			Attach ((global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView) p0, p1);
 		}
 
 		/// <summary>
